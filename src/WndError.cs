@@ -44,6 +44,17 @@ namespace Example2
 		}
 
 		/// <summary>
+		/// Shows the given error's message, code, position and token beside their tags.
+		/// </summary>
+		public WndError(string message, string code, string position, string token) : this()
+		{
+			this.lbMsg.Text = message;
+			this.lbCode.Text = code;
+			this.lbPos.Text = position;
+			this.lbTok.Text = token;
+		}
+
+		/// <summary>
 		/// Clean up any resources being used.
 		/// </summary>
 		protected override void Dispose( bool disposing )
