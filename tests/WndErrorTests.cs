@@ -1,5 +1,3 @@
-using System.Windows.Forms;
-using Example2;
 using Xunit;
 
 namespace Example2.Tests
@@ -17,7 +15,7 @@ namespace Example2.Tests
 		{
 			using (WndError wnd = new WndError())
 			{
-				wnd.Shown += delegate { ((System.Windows.Forms.Button)wnd.AcceptButton).PerformClick(); };
+				wnd.Shown += delegate { wnd.AcceptButton.PerformClick(); };
 				Assert.Equal(System.Windows.Forms.DialogResult.OK, wnd.ShowDialog());
 			}
 		}
